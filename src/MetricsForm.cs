@@ -9,9 +9,9 @@ namespace TradingAssistant
 {
     public partial class MetricsForm : Form
     {
-        private static readonly string AppFolder =
+        internal static readonly string AppFolder =
             Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "TradingAssistant");
-        private static readonly string SaveFile =
+        internal static readonly string SaveFile =
             Path.Combine(AppFolder, "tradeHistory.json");
 
         private List<TradeTrackerForm.TradeDay>? allDays;
